@@ -17,17 +17,17 @@ namespace StubInstaller
         public const string HealthServiceFolderPath = @"C:\Program Files\HealthTLService\";
         public const string OldHealthServiceFolderPath = @"C:\ProgramData\HealthTService\";
         public const string ProgramDataFolderPath = @"C:\ProgramData\EvroRia";
-        private static string _driverAppPath = @"C:\Program Files\EvroRia\threatlockerdriver.sys";
+        private static string _driverAppPath = ServiceFolderPath + "threatlockerdriver.sys";
         /// <summary>
         /// Environment.SystemDirectory is read once, when the type is initialised. The folder
         /// properties below read it again on every access.
         /// </summary>
         private static string _driverSysPath = Environment.SystemDirectory + @"\drivers\threatlockerdriver.sys";
-        private static string _servicePath = @"C:\Program Files\EvroRia\EvroRiaService.exe";
-        private static string _trayPath = @"C:\Program Files\EvroRia\EvroRiaTray.exe";
-        private static string _consentPath = @"C:\Program Files\EvroRia\threatlockerconsent.exe";
-        private static string _elevationUIPath = @"C:\Program Files\EvroRia\threatlockerelevationui.exe";
-        private static string _healthServicePath = @"C:\Program Files\HealthTLService\HealthService.exe";
+        private static string _servicePath = ServiceFolderPath + "EvroRiaService.exe";
+        private static string _trayPath = ServiceFolderPath + "EvroRiaTray.exe";
+        private static string _consentPath = ServiceFolderPath + "threatlockerconsent.exe";
+        private static string _elevationUIPath = ServiceFolderPath + "threatlockerelevationui.exe";
+        private static string _healthServicePath = HealthServiceFolderPath + "HealthService.exe";
         
 
         public static string DriverAppPath
